@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
-using JaldeMex.Automation.SoMachineBasic.Common.CommonResources;
 using JaldeMex.Automation.SoMachineBasic.Common.CommonResources.Display;
 using JaldeMex.Automation.SoMachineBasic.Common.CommonResources.Icons;
 using Xunit;
