@@ -63,13 +63,14 @@ namespace JaldeMex.Automation.SoMachineBasic.Common.CommonResources
 
             if (value.Trim().EndsWith(LocalizationResources.Colon.Trim()))
             {
-                // Searches for the untrimmed colon text; if only its trimmed form ends the value,
-                // the index is -1 and the value is returned as is.
-                int index = value.LastIndexOf(LocalizationResources.Colon, StringComparison.Ordinal);
+                // Searches for the untrimmed colon text where it ends the value, else for its trimmed form,
+                // so the trailing colon is the one found.
+                string colon = value.TrimEnd().EndsWith(LocalizationResources.Colon, StringComparison.Ordinal) ? LocalizationResources.Colon : LocalizationResources.Colon.Trim();
+                int index = value.LastIndexOf(colon, StringComparison.Ordinal);
                 if (index >= 0)
                 {
                     // Only the last occurrence is removed; earlier colons stay.
-                    return value.Remove(index, LocalizationResources.Colon.Length);
+                    return value.Remove(index, colon.Length);
                 }
             }
 
